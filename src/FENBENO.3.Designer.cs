@@ -294,32 +294,32 @@ namespace SaveSchedule {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TB_PRCPIRowChanged != null)) {
-                    this.TB_PRCPIRowChanged(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TB_PRCPIRowChanging != null)) {
-                    this.TB_PRCPIRowChanging(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_PRCPIRowDeleted != null)) {
-                    this.TB_PRCPIRowDeleted(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TB_PRCPIRowDeleting != null)) {
-                    this.TB_PRCPIRowDeleting(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TB_PRCPIRowChangeEvent(((TB_PRCPIRow)(e.Row)), e.Action));
                 }
             }
             

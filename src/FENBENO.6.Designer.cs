@@ -2,20 +2,10 @@ namespace SaveSchedule {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("FENBENO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class FENBENO : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TB_SCHPIDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -226,32 +216,32 @@ namespace SaveSchedule {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TB_SCHPIRowChanged != null)) {
-                    this.TB_SCHPIRowChanged(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
+                if ((this.bt != null)) {
+                    this.bt(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TB_SCHPIRowChanging != null)) {
-                    this.TB_SCHPIRowChanging(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
+                if ((this.bs != null)) {
+                    this.bs(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_SCHPIRowDeleted != null)) {
-                    this.TB_SCHPIRowDeleted(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
+                if ((this.bv != null)) {
+                    this.bv(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TB_SCHPIRowDeleting != null)) {
-                    this.TB_SCHPIRowDeleting(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
+                if ((this.bu != null)) {
+                    this.bu(this, new TB_SCHPIRowChangeEvent(((TB_SCHPIRow)(e.Row)), e.Action));
                 }
             }
 
