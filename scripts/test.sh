@@ -7,7 +7,8 @@ bash "$root/scripts/setup.sh"
 
 xvfb_pid=""
 if [ -z "${DISPLAY:-}" ]; then
-  display=":$((90 + RANDOM % 100))"
+  n=90; while [ -e "/tmp/.X$n-lock" ]; do n=$((n + 1)); done
+  display=":$n"
   Xvfb "$display" -screen 0 1024x768x24 >/dev/null 2>&1 &
   xvfb_pid=$!
   export DISPLAY="$display"
