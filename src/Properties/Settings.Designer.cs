@@ -16,7 +16,7 @@ namespace SaveSchedule.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=localhost;Initial Catalog=PRDMNG;Integrated Securit" +
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=localhost;Initial Catalog=PRDMNG11;Integrated Securit" +
             "y=SSPI")]
         public string ConnectionString {
             get {
