@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Installs what the program and its tests need (Mono, Xvfb, xdotool, MariaDB), starts MariaDB,
+# Installs what the program and its tests need (Mono, Xvfb, xdotool, faketime, MariaDB), starts MariaDB,
 # and creates the databases PRCMNG and PRDMNG (and the tests' PRCMNG_TEST and PRDMNG_TEST) with
 # their user avon/avon from src/Schema. Safe to run again.
 set -euo pipefail
@@ -9,6 +9,7 @@ need=()
 command -v mono >/dev/null || need+=(mono-devel)
 command -v Xvfb >/dev/null || need+=(xvfb xauth)
 command -v xdotool >/dev/null || need+=(xdotool)
+command -v faketime >/dev/null || need+=(faketime)
 command -v mysqld >/dev/null || need+=(mariadb-server)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq

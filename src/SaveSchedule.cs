@@ -207,6 +207,7 @@ namespace SaveSchedule
             }
             catch(Exception ex)
             {
+                ScheduleDataList.Clear();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             finally
@@ -266,7 +267,7 @@ namespace SaveSchedule
             for(int i=0;i<m_ScheduleList.Count;i++)
             {
                 SaveScheduleInfo CurScheduleInfo = (SaveScheduleInfo)m_ScheduleList[i];
-                CurScheduleInfo.SCFwcnk = WorkCenter;
+                CurScheduleInfo.SCFwcnk = GetWorkCenterNoByMachineName(((ScheduleData)ScheduleList[i]).Machine);
                 bool bReturn = SaveSingleScheduleData(CurScheduleInfo);
                 if (!bReturn) bRet = false;
             }
@@ -306,6 +307,7 @@ namespace SaveSchedule
 
             string strRet = "";
             string w_work_name = "";
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -320,7 +322,7 @@ namespace SaveSchedule
                     if (ProductElement != null)
                     {
                         // UI Class New
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         // Set Access Information
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
@@ -347,8 +349,6 @@ namespace SaveSchedule
 							strRet = w_work_no.ToString();
 							w_work_name = (string)rethash["PWCwork_name"];
 						}
-						dataSourceUI.Close("INTERNET2_RDB_PRCMNG");
-						dataSourceUI.Dispose("INTERNET2_RDB_PRCMNG");
                     }
                 }
             }
@@ -362,6 +362,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRCMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRCMNG");
+                }
             }
 
             return strRet;
@@ -451,6 +456,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -464,7 +470,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -483,8 +489,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
                         ArrayList arrayList = dataSourceUI.GetData("INTERNET2_RDB_PRDMNG").Results;
                         if (arrayList.Count == 1) ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -498,6 +502,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -507,6 +516,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -520,7 +530,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -537,8 +547,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -552,6 +560,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -561,6 +574,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -574,7 +588,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -593,8 +607,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -608,6 +620,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -617,6 +634,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -630,7 +648,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -728,8 +746,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -743,6 +759,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -752,6 +773,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -765,7 +787,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -784,8 +806,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
                         ArrayList arrayList = dataSourceUI.GetData("INTERNET2_RDB_PRDMNG").Results;
                         if (arrayList.Count == 1) ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -799,6 +819,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -808,6 +833,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -821,7 +847,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -838,8 +864,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -853,6 +877,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -862,6 +891,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -875,7 +905,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -894,8 +924,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -909,6 +937,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -918,6 +951,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -931,7 +965,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -996,8 +1030,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -1011,6 +1043,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -1020,6 +1057,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -1033,7 +1071,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -1050,8 +1088,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
                         ArrayList arrayList = dataSourceUI.GetData("INTERNET2_RDB_PRDMNG").Results;
                         if (arrayList.Count == 1) ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -1065,6 +1101,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -1074,6 +1115,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -1087,7 +1129,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -1104,8 +1146,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -1119,6 +1159,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;
@@ -1128,6 +1173,7 @@ namespace SaveSchedule
         {
             bool ret = false;
 
+            Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = null;
             try
             {
                 Amada.Avon.AccessInformation.Loader.DomainLoader.Load();
@@ -1141,7 +1187,7 @@ namespace SaveSchedule
                     Amada.Avon.AccessInformation.ServiceElement ProductElement = products.Find(Amada.Avon.AccessInformation.Code.Service.SDD.PRDMNG, machinesElement.MachineName);
                     if (ProductElement != null)
                     {
-                        Amada.Avon.Data.Boundary.DataSourceUI dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
+                        dataSourceUI = new Amada.Avon.Data.Boundary.DataSourceUI();
 
                         Amada.Avon.AccessInformation.ProtocolInformation protocolInformation = new ProtocolInformation(ProductElement, machinesElement);
                         dataSourceUI.SetDataSource("INTERNET2_RDB_PRDMNG", protocolInformation, "SDD_lib.xml");
@@ -1172,8 +1218,6 @@ namespace SaveSchedule
                         dataSourceUI.Execute("INTERNET2_RDB_PRDMNG");
 
                         ret = true;
-                        dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
-                        dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
                     }
                 }
             }
@@ -1187,6 +1231,11 @@ namespace SaveSchedule
             }
             finally
             {
+                if (dataSourceUI != null)
+                {
+                    dataSourceUI.Close("INTERNET2_RDB_PRDMNG");
+                    dataSourceUI.Dispose("INTERNET2_RDB_PRDMNG");
+                }
             }
 
             return ret;

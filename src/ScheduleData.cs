@@ -79,7 +79,7 @@ namespace SaveSchedule
             int CurMonth = System.DateTime.Now.Month;
             int CurDay = System.DateTime.Now.Day;
 
-            string Day = CurYear.ToString() + CurMonth.ToString() + CurDay.ToString();
+            string Day = CurYear.ToString() + CurMonth.ToString("00") + CurDay.ToString("00");
             return Day + SheetSequenceNo;
         }
 

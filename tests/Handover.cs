@@ -86,11 +86,13 @@ namespace SaveSchedule.Tests
 
         /// <summary>
         /// Runs SaveSchedule.exe with TMPDIR set to the folder; a dialog that it opens with the
-        /// given title is answered with the given key (Return for OK, Escape for Cancel).
+        /// given title is answered with the given key (Return for OK, Escape for Cancel). With a date,
+        /// it runs under faketime from that date on.
         /// </summary>
-        public static void RunProgram(string tempFolder, string partsFolder, string argument, string dialogTitle, string key)
+        public static void RunProgram(string tempFolder, string partsFolder, string argument, string dialogTitle, string key, string date = null)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "SaveSchedule.exe " + argument)
+            ProcessStartInfo start = new ProcessStartInfo(date == null ? "mono" : "faketime",
+                (date == null ? "" : "\"" + date + "\" mono ") + "SaveSchedule.exe " + argument)
             {
                 WorkingDirectory = BinDir,
                 UseShellExecute = false,

@@ -61,6 +61,16 @@ namespace SaveSchedule.Tests
         }
 
         [Fact]
+        public void AutosaveLotNumbersHaveTwoDigitMonthAndDay()
+        {
+            Handover.Write(temp, "JOB-A", "FO3015");
+
+            Handover.RunProgram(temp, parts, "autosave", null, null, "2027-01-02 10:00:00");
+
+            Assert.Equal(new[] { "JOB-A|202701021" }, Handover.Keys("TB_UNITS", "UNSusik, UNSlotx"));
+        }
+
+        [Fact]
         public void DialogSaveOnOkSavesInTheChosenFolder()
         {
             Handover.Write(temp, "JOB-A", "FO3015");

@@ -26,7 +26,7 @@ namespace SaveSchedule.Tests
             Assert.Equal("SHEET-NAME-THAT-IS-LONGER-THAN-T", info.SCFspnx);
             Assert.Equal(info.SCFspnx, info.SCFpnbx[0]);
             Assert.Equal(42, info.SCFseqk);
-            Assert.Equal(now.Year.ToString() + now.Month + now.Day + "0042", info.SCFlotx);
+            Assert.Equal(now.ToString("yyyyMMdd") + "0042", info.SCFlotx);
             Assert.Equal("0000:01:01", info.SCHsstx);
         }
 

@@ -109,6 +109,19 @@ namespace SaveSchedule.Tests
         }
 
         [Fact]
+        public void EachScheduleGetsTheWorkCenterOfItsMachine()
+        {
+            Handover.Exec("PRCMNG_TEST", "INSERT INTO TB_PRTWC VALUES (8, 'PUNCH', 'EM2510');");
+            Handover.Write(temp, "JOB-A", "FO3015", "JOB-B", "EM2510");
+
+            Autosave();
+
+            Assert.Equal(new[] { "7.0000|JOB-A", "8.0000|JOB-B" }, Handover.Keys("TB_UPSCH", "UPSwcnk, UPSusik"));
+            Assert.Equal(new[] { "7.0000|JOB-A", "8.0000|JOB-B" }, Handover.Keys("TB_UNITS", "UNSwcnk, UNSusik"));
+            Assert.Equal(new[] { "7.0000|JOB-A", "8.0000|JOB-B" }, Handover.Keys("TB_USHID", "USHwcnk, USHusik"));
+        }
+
+        [Fact]
         public void AMissingJobFileIsToldAndNothingIsSaved()
         {
             Handover.Write(temp, "JOB-A", "FO3015");
