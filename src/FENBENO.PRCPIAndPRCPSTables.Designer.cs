@@ -455,13 +455,13 @@ namespace SaveSchedule {
             
             private global::System.Data.DataColumn columnPPSsysx;
             
-            private TB_PRCPSRowChangeEventHandler TB_PRCPSRowChanging;
+            public event TB_PRCPSRowChangeEventHandler TB_PRCPSRowChanging;
             
-            private TB_PRCPSRowChangeEventHandler TB_PRCPSRowChanged;
+            public event TB_PRCPSRowChangeEventHandler TB_PRCPSRowChanged;
             
-            private TB_PRCPSRowChangeEventHandler TB_PRCPSRowDeleting;
+            public event TB_PRCPSRowChangeEventHandler TB_PRCPSRowDeleting;
             
-            private TB_PRCPSRowChangeEventHandler TB_PRCPSRowDeleted;
+            public event TB_PRCPSRowChangeEventHandler TB_PRCPSRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_PRCPSDataTable() {
