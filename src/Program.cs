@@ -22,7 +22,7 @@ namespace SaveSchedule
             {
                 SaveSchedule  ms_update = new SaveSchedule();
                 
-                if (parms != null && parms.Length >= 1 && parms[0].ToString() == "select")
+                if (parms != null && parms.Length >= 1 && parms[0] == "select")
                 {
                     AVON.SavePart  savepart = new AVON.SavePart();
                     savepart.SetUserApplication(2);

@@ -255,8 +255,6 @@ namespace SaveSchedule
 
             m_ScheduleList.Clear();
 
-            ArrayList ShList = new ArrayList();
-
             for(int i=0;i<ScheduleList.Count;i++)
             {
                 ScheduleData curData = (ScheduleData)ScheduleList[i];
@@ -446,8 +444,7 @@ namespace SaveSchedule
                 return true;
             }
 
-            bool ret = false;
-            ret = TB_USHID_Insert(CurScheduleInfo);
+            bool ret = TB_USHID_Insert(CurScheduleInfo);
 
             return ret;
         }
